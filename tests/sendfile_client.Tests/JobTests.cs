@@ -84,6 +84,7 @@ namespace sendfile_client.Tests
                 Assert.Equal("已成功启动监听。", FormCloser.TextOf(Assert.Single(closer.Shown)));
                 Assert.True(form.listener.IsBound);
                 Assert.True(form.T.IsAlive);
+                Assert.True(form.T.IsBackground); // else closing the window leaves the program running
 
                 var large = Enumerable.Range(0, 60000).Select(i => (byte)i).ToArray();
                 Send(port, large);

@@ -57,6 +57,7 @@ namespace sendfile_client
                     IPEndPoin = new IPEndPoint(IPAddress.Parse(Strings.Trim(txtIP.Text)), Conversions.ToInteger(txtPort.Text));
                     listener.Bind(IPEndPoin);
                     T = new Thread(Listen);
+                    T.IsBackground = true;
                     T.Start();
                     MessageBox.Show("已成功启动监听。");
                 }
