@@ -29,7 +29,7 @@ namespace sendfile_client.Tests
             form.Controls["txtIP"].Text = ip;
             form.Controls["txtPort"].Text = port;
             form.Controls["txtSavePath"].Text = savePath;
-            form.Controls["NumericUpDown1"].Text = "1";
+            form.Controls["txtLimitMB"].Text = "1";
             ((Button)form.Controls["btnListen"]).PerformClick();
         }
 

@@ -180,8 +180,8 @@ namespace sendfile_client
         [AccessedThroughProperty("Label3")]
         private System.Windows.Forms.Label _Label3;
 
-        [AccessedThroughProperty("NumericUpDown1")]
-        private System.Windows.Forms.TextBox _NumericUpDown1;
+        [AccessedThroughProperty("txtLimitMB")]
+        private System.Windows.Forms.TextBox _txtLimitMB;
 
         internal virtual System.Windows.Forms.Label Label1
         {
@@ -298,18 +298,18 @@ namespace sendfile_client
             }
         }
 
-        internal virtual System.Windows.Forms.TextBox NumericUpDown1
+        internal virtual System.Windows.Forms.TextBox txtLimitMB
         {
             [DebuggerNonUserCode()]
             get
             {
-                return _NumericUpDown1;
+                return _txtLimitMB;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode()]
             set
             {
-                _NumericUpDown1 = value;
+                _txtLimitMB = value;
             }
         }
     }
@@ -356,7 +356,7 @@ namespace sendfile_client
             txtPort = new System.Windows.Forms.TextBox();
             btnListen = new System.Windows.Forms.Button();
             Label3 = new Label();
-            NumericUpDown1 = new System.Windows.Forms.TextBox();
+            txtLimitMB = new System.Windows.Forms.TextBox();
             SuspendLayout();
             Label1.AutoSize = true;
             Label1.Location = new Point(19, 67);
@@ -397,15 +397,15 @@ namespace sendfile_client
             Label3.Size = new Size(89, 12);
             Label3.TabIndex = 6;
             Label3.Text = "接收上限（MB）";
-            NumericUpDown1.Location = new Point(122, 169);
-            NumericUpDown1.Name = "NumericUpDown1";
-            NumericUpDown1.Size = new Size(26, 21);
-            NumericUpDown1.TabIndex = 7;
-            NumericUpDown1.Text = "1";
+            txtLimitMB.Location = new Point(122, 169);
+            txtLimitMB.Name = "txtLimitMB";
+            txtLimitMB.Size = new Size(26, 21);
+            txtLimitMB.TabIndex = 7;
+            txtLimitMB.Text = "1";
             AutoScaleDimensions = new SizeF(6.0F, 12.0F);
             AutoScaleMode = AutoScaleMode.Font;
             ClientSize = new Size(284, 206);
-            Controls.Add(NumericUpDown1);
+            Controls.Add(txtLimitMB);
             Controls.Add(Label3);
             Controls.Add(btnListen);
             Controls.Add(txtPort);

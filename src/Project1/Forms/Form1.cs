@@ -15,7 +15,7 @@ namespace sendfile_client
         {
             try
             {
-                byte[] bytes = new byte[checked(MB_to_Bytes(Conversions.ToInteger(NumericUpDown1.Text)) + 1)];
+                byte[] bytes = new byte[checked(MB_to_Bytes(Conversions.ToInteger(txtLimitMB.Text)) + 1)];
                 while (true)
                 {
                     var rl = listener.Receive(bytes);
