@@ -344,7 +344,7 @@ namespace sendfile_client
 
         public System.Threading.Thread T;
 
-        public System.Net.IPEndPoint IPEndPoin;
+        public System.Net.IPEndPoint localEndPoint;
 
         [DebuggerStepThrough()]
         private void InitializeComponent()

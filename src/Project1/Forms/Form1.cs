@@ -54,8 +54,8 @@ namespace sendfile_client
             {
                 try
                 {
-                    IPEndPoin = new IPEndPoint(IPAddress.Parse(Strings.Trim(txtIP.Text)), Conversions.ToInteger(txtPort.Text));
-                    listener.Bind(IPEndPoin);
+                    localEndPoint = new IPEndPoint(IPAddress.Parse(Strings.Trim(txtIP.Text)), Conversions.ToInteger(txtPort.Text));
+                    listener.Bind(localEndPoint);
                     T = new Thread(Listen);
                     T.IsBackground = true;
                     T.Start();
