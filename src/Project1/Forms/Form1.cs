@@ -19,10 +19,9 @@ namespace sendfile_client
                 while (true)
                 {
                     var rl = listener.Receive(bytes);
-                    global::System.IO.BinaryWriter w;
 
-                    var fs = new global::System.IO.FileStream(txtSavePath.Text, global::System.IO.FileMode.Create);
-                    w = new global::System.IO.BinaryWriter(fs);
+                    var fs = new FileStream(txtSavePath.Text, FileMode.Create);
+                    var w = new BinaryWriter(fs);
                     w.Write(bytes, 0, rl);
 
                     fs.Close();
@@ -32,8 +31,7 @@ namespace sendfile_client
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception e = ex;
-                MessageBox.Show(e.ToString());
+                MessageBox.Show(ex.ToString());
                 ProjectData.ClearProjectError();
             }
 
@@ -41,8 +39,7 @@ namespace sendfile_client
 
         public int MB_to_Bytes(int MB)
         {
-            int MBb = checked(MB * 1024 * 1024);
-            return MBb;
+            return checked(MB * 1024 * 1024);
         }
 
         private void btnListen_Click(object sender, EventArgs e)
@@ -64,7 +61,6 @@ namespace sendfile_client
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    Exception e2 = ex;
                     ProjectData.ClearProjectError();
                 }
             }
