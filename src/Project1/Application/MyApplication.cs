@@ -21,7 +21,7 @@ namespace sendfile_client.My
         [DebuggerStepThrough()]
         protected override void OnCreateMainForm()
         {
-            MainForm = (global::System.Windows.Forms.Form)MyProject.Forms.Form1;
+            MainForm = MyProject.Forms.Form1;
         }
     }
 }

@@ -129,7 +129,7 @@ namespace sendfile_client.My
             [EditorBrowsable(EditorBrowsableState.Never)]
             public override bool Equals(object o)
             {
-                return base.Equals(RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]

@@ -1,7 +1,6 @@
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Configuration;
-using System.Runtime.CompilerServices;
 using System.Diagnostics;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -30,7 +29,7 @@ namespace sendfile_client.My
     {
 
         private static bool addedHandler;
-        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
