@@ -62,33 +62,6 @@ namespace Microsoft.VisualBasic.CompilerServices
         }
     }
 
-    public static class Operators
-    {
-        public static int CompareString(string Left, string Right, bool TextCompare)
-        {
-            Left = Left ?? "";
-            Right = Right ?? "";
-            int result = TextCompare ? string.Compare(Left, Right, StringComparison.CurrentCultureIgnoreCase) : string.CompareOrdinal(Left, Right);
-            return Math.Sign(result);
-        }
-    }
-
-    public static class ProjectData
-    {
-        [ThreadStatic]
-        private static Exception projectError;
-
-        public static void SetProjectError(Exception ex)
-        {
-            projectError = ex;
-        }
-
-        public static void ClearProjectError()
-        {
-            projectError = null;
-        }
-    }
-
     public static class Utils
     {
         private static readonly Dictionary<string, string> messages = new Dictionary<string, string>
@@ -106,17 +79,6 @@ namespace Microsoft.VisualBasic.CompilerServices
             }
 
             return string.Format(CultureInfo.CurrentCulture, message, Args);
-        }
-    }
-
-    public static class ObjectFlowControl
-    {
-        public static void CheckForSyncLockOnValueType(object Expression)
-        {
-            if (Expression != null && Expression.GetType().IsValueType)
-            {
-                throw new ArgumentException("'SyncLock' operand cannot be of type '" + Expression.GetType().Name + "' because it is a value type.");
-            }
         }
     }
 }

@@ -67,12 +67,6 @@ namespace sendfile_client.My
             private static T Create__Instance__<T>(T Instance)
                 where T : Form, new()
             {
-                bool SetProjectError(Exception exception)
-                {
-                    ProjectData.SetProjectError(exception);
-                    return true;
-                }
-
                 if (Instance is null || Instance.IsDisposed)
                 {
                     if (m_FormBeingCreated is object)
@@ -95,7 +89,7 @@ namespace sendfile_client.My
                         {
                             return new T();
                         }
-                        catch (TargetInvocationException ex) when (SetProjectError(ex) && ex.InnerException is object)
+                        catch (TargetInvocationException ex) when (ex.InnerException is object)
                         {
                             string resourceString = Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message);
                             throw new InvalidOperationException(resourceString, ex.InnerException);

@@ -30,9 +30,7 @@ namespace sendfile_client
             }
             catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex);
                 MessageBox.Show(ex.ToString());
-                ProjectData.ClearProjectError();
             }
 
         }
@@ -44,7 +42,7 @@ namespace sendfile_client
 
         private void btnListen_Click(object sender, EventArgs e)
         {
-            if (Operators.CompareString(txtIP.Text, "", false) == 0 | Operators.CompareString(txtPort.Text, "", false) == 0 | Operators.CompareString(txtSavePath.Text, "", false) == 0)
+            if (txtIP.Text == "" || txtPort.Text == "" || txtSavePath.Text == "")
             {
             }
             else
@@ -58,10 +56,8 @@ namespace sendfile_client
                     T.Start();
                     MessageBox.Show("已成功启动监听。");
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    ProjectData.SetProjectError(ex);
-                    ProjectData.ClearProjectError();
                 }
             }
         }

@@ -2,7 +2,6 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Configuration;
 using System.Diagnostics;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace sendfile_client.My
 {
@@ -47,20 +46,13 @@ namespace sendfile_client.My
             {
                 if (!addedHandler)
                 {
-                    object obj = addedHandlerLockObject;
-                    ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-                    System.Threading.Monitor.Enter(obj);
-                    try
+                    lock (addedHandlerLockObject)
                     {
                         if (!addedHandler)
                         {
                             MyProject.Application.Shutdown += AutoSaveSettings;
                             addedHandler = true;
                         }
-                    }
-                    finally
-                    {
-                        System.Threading.Monitor.Exit(obj);
                     }
                 }
                 return defaultInstance;
